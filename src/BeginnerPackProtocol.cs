@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace GarsaTo
+{
+    /// <summary>
+    /// Starter packs keyed by an int id; an empty table yields an empty dictionary, never null.
+    /// </summary>
+    [ProtoContract]
+    public class BeginnerPackProtocol : MetaInfo
+    {
+        [ProtoMember(1)]
+	    public Dictionary<int, BeginnerPack> dic;
+
+        public BeginnerPackProtocol()
+        {
+            dic = new Dictionary<int, BeginnerPack>();
+        }
+    }
+}
