@@ -5,6 +5,31 @@ using ProtoBuf;
 
 namespace GarsaTo {
     //------------------------------------------------------
+    // 던전
+    //------------------------------------------------------
+    [ProtoContract]
+    public class Dungeon
+    {
+        public enum DUNGEON_CATEGORY {
+            NORMAL = 1,
+            EVENT = 2,
+            RAID = 3,
+            CHALLENGE = 4,
+            BOSS = 5,
+        }
+
+        [ProtoMember(1)]
+        public int dungeon_id;
+
+        [ProtoMember(2)]
+        public List<Stage> stageList;
+
+        public Dungeon() {
+            stageList = new List<Stage>();
+        }
+    }
+
+    //------------------------------------------------------
     // 스테이지
     // 서버: #_dungeon_stage_tb
     //------------------------------------------------------

@@ -33,6 +33,18 @@ namespace GarsaTo
     }
 
     [ProtoContract]
+    public class DungeonClearReward
+    {
+        [ProtoMember(1)]
+        public List<DungeonClearRewardItem> list;
+
+        public DungeonClearReward()
+        {
+            list = new List<DungeonClearRewardItem>();
+        }
+    }
+
+    [ProtoContract]
     public class DungeonClearRewardProtocol : MetaInfo
     {
         [ProtoMember(1)]

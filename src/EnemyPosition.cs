@@ -26,6 +26,18 @@ namespace GarsaTo
     }
 
     [ProtoContract]
+    public class EnemyPositionList
+    {
+        [ProtoMember(1)]
+        public List<EnemyPosition> list;
+
+        public EnemyPositionList()
+        {
+            list = new List<EnemyPosition>();
+        }
+    }
+
+    [ProtoContract]
     public class EnemyPositionProtocol: MetaInfo
     {
         [ProtoMember(1)]
