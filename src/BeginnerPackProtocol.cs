@@ -3,6 +3,20 @@ using ProtoBuf;
 
 namespace GarsaTo
 {
+    [ProtoContract]
+    public class BeginnerPack
+    {
+        [ProtoMember(1)]
+        public int id;
+        [ProtoMember(2)]
+        public List<ShopItem> itemList;
+
+        public BeginnerPack()
+        {
+            itemList = new List<ShopItem>();
+        }
+    }
+
     /// <summary>
     /// Starter packs keyed by an int id; an empty table yields an empty dictionary, never null.
     /// </summary>
