@@ -14,6 +14,7 @@ namespace GarsaTo
         public ActiveSkillSetProtocol() => dic = new Dictionary<int, ActiveSkillSet>();
     }
     
+    [ProtoContract]
     public class ActiveSkillSet
     {
         /// <summary>

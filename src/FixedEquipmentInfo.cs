@@ -8,7 +8,7 @@ namespace GarsaTo
     /// options, each option stored as a type paired with a value.
     /// </summary>
     [ProtoContract]
-    public class FixedEquipmentInfo
+    public class FixedEquipmentInfo : MetaInfo
     {
         [ProtoMember(1)]
         public long fixed_equipment_id;

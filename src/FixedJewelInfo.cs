@@ -7,7 +7,7 @@ namespace GarsaTo
     /// A preset jewel: a main option pair, a powerup level and a legend option.
     /// </summary>
     [ProtoContract]
-    public class FixedJewelInfo
+    public class FixedJewelInfo : MetaInfo
     {
         [ProtoMember(1)]
         public long fixed_jewel_id;

@@ -7,7 +7,7 @@ namespace GarsaTo
     /// A preset unit keyed by a long id.
     /// </summary>
     [ProtoContract]
-    public class FixedUnitInfo
+    public class FixedUnitInfo : MetaInfo
     {
         [ProtoMember(1)]
         public long fixed_unit_id;

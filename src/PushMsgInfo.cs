@@ -16,7 +16,7 @@ namespace GarsaTo
     }
 
     [ProtoContract]
-    public class PushMsg
+    public class PushMsg : MetaInfo
     {
         [ProtoMember(1)]
         public string title;
@@ -39,7 +39,7 @@ namespace GarsaTo
     /// push_after.
     /// </summary>
     [ProtoContract]
-    public class PushMsgInfo
+    public class PushMsgInfo : MetaInfo
     {
         [ProtoMember(1)]
         public Dictionary<string, PushMsg> tDic;

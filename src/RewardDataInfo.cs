@@ -7,7 +7,7 @@ namespace GarsaTo
 	/// One reward entry: a goods type with an amount range and the resource it refers to.
 	/// </summary>
 	[ProtoContract]
-	public class RewardDataInfo
+	public class RewardDataInfo : MetaInfo
 	{
 		/// <summary>
 		/// Changing a ProtoMember number breaks reading of binaries already serialized with the old
@@ -39,7 +39,7 @@ namespace GarsaTo
 
 
 	[ProtoContract]
-	public class RewardDataGroup
+	public class RewardDataGroup : MetaInfo
 	{
 		[ProtoMember(1)]
 		public int  group = 0;

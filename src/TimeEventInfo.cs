@@ -9,7 +9,7 @@ namespace GarsaTo
 	/// the six-argument constructor; GetProcessedValue moves it on.
 	/// </summary>
 	[ProtoContract]
-	public class TimeEventInfo
+	public class TimeEventInfo : MetaInfo
 	{
 		[ProtoMember(1)]  public string  name;
 		[ProtoMember(2)]  public string  start_time;
