@@ -14,7 +14,7 @@ namespace GarsaTo
 		[ProtoMember(1)]  public Dictionary<int, BeginnerQuest> dic;
 		public BeginnerQuestProtocol()
 		{
-			this.dic = new Dictionary<int, BeginnerQuest>();;
+			this.dic = new Dictionary<int, BeginnerQuest>();
 		}
 	
 	}

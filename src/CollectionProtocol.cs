@@ -14,7 +14,7 @@ namespace GarsaTo
 		[ProtoMember(1)]  public Dictionary<int, List<CollectionInfoData>> dic;
 		public CollectionProtocol()
 		{
-			this.dic = new Dictionary<int, List<CollectionInfoData>>();;
+			this.dic = new Dictionary<int, List<CollectionInfoData>>();
 		}
 		
 

@@ -14,7 +14,7 @@ namespace GarsaTo
 		[ProtoMember(1)]  public Dictionary<int, List<PetLevelUp>> dic;
 		public PetLevelUpProtocol()
 		{
-			this.dic = new Dictionary<int, List<PetLevelUp>>();;
+			this.dic = new Dictionary<int, List<PetLevelUp>>();
 		}
 		/// <summary>
 		/// Adds a row to the list for that rarity and creates the list on first use. Duplicate

@@ -12,7 +12,7 @@ namespace GarsaTo
 
 		public PetProtocol()
 		{
-			this.dic = new Dictionary<int, Pet>();;
+			this.dic = new Dictionary<int, Pet>();
 		}
 		/// <summary>
 		/// The first pet added for an id wins; later calls with the same id are ignored, with no

@@ -15,7 +15,7 @@ namespace GarsaTo
 		[ProtoMember(1)]  public Dictionary<int, TicketPet> dic;
 		public TicketPetProtocol()
 		{
-			this.dic = new Dictionary<int, TicketPet>();;
+			this.dic = new Dictionary<int, TicketPet>();
 		}
 	
 	}

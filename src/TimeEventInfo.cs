@@ -23,12 +23,12 @@ namespace GarsaTo
 		
 		public TimeEventInfo()
 		{
-			this.name       = String.Empty;;
-			this.start_time = String.Empty;;
-			this.end_time = String.Empty;;
+			this.name       = String.Empty;
+			this.start_time = String.Empty;
+			this.end_time = String.Empty;
 			// After deserialization value is 0 until GetProcessedValue sets it, whatever
 			// init_value holds.
-			this.init_value = 0;;
+			this.init_value = 0;
 			this.set_value = 0;
 			this.end_value = 0;
 			this.value = 0;

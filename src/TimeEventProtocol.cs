@@ -17,7 +17,7 @@ namespace GarsaTo
 
 		public TimeEventProtocol()
 		{
-			this.dic = new Dictionary<string, TimeEventInfo>();;
+			this.dic = new Dictionary<string, TimeEventInfo>();
 		}
 		
 		//DateTimeをtimestampに変換
