@@ -49,7 +49,7 @@ namespace GarsaTo
             breakout = param_breakout; 
             lv = param_lv; 
             powerup_lv = param_powerup_lv;
-            advanced_skill = (param_advanced_skill == 0 ? false : true);
+            advanced_skill = param_advanced_skill != 0;
             bless = param_bless; 
         }
     }

@@ -704,7 +704,7 @@ namespace GarsaTo
 		{
 			get{
 				// Only exactly 1 counts as true. 0, 2 or negative values all read as false.
-				return checkval_upgrade==1 ? true : false;
+				return checkval_upgrade==1;
 			}
 		}
 
@@ -712,7 +712,7 @@ namespace GarsaTo
 		{
 			get{
 				// Same rule: only 1 means true.
-				return applyval_upgrade==1 ? true : false;
+				return applyval_upgrade==1;
 			}
 		}
 

@@ -289,7 +289,7 @@ namespace GarsaTo
 		{
 			// Any nonzero bolt_effect_id, negative ones included, counts as having a bolt; only 0
 			// means none.
-			get{ return (this.bolt_effect_id == 0)?false:true;}
+			get{ return this.bolt_effect_id != 0;}
 		}
 
 		/// <summary>
@@ -299,7 +299,7 @@ namespace GarsaTo
 		{
 			// Checks main_effect_id, not attack_effect_id. 0 means no effect and any other value
 			// means one.
-			get{ return (this.main_effect_id == 0)?false:true;}
+			get{ return this.main_effect_id != 0;}
 		}
 
 		/// <summary>
