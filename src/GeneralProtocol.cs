@@ -14,7 +14,6 @@ namespace GarsaTo
     [ProtoContract]
     public class GeneralProtocol : MetaInfo
     {
-        // Methods
         public GeneralProtocol()
         {
         }
@@ -68,7 +67,7 @@ namespace GarsaTo
             // has to stay floating-point, because an integer 150 / 100 would truncate to 1. Inputs
             // above 16,777,216 no longer convert to float exactly, so the stored value can be
             // slightly off.
-            this.Normal_Skill_time = ((float) param_Normal_Skill_time) / 100f;
+            this.Normal_Skill_time = param_Normal_Skill_time / 100f;
             // Damageval1, Reduceval1 and Reduceval2 are float fields, but they take the input
             // unchanged, with no division by 100. An input of 20 is stored as 20f, not 0.2f. Code
             // reading them must not assume the same scale as Normal_Skill_time or Attribute_bonus.
@@ -77,7 +76,7 @@ namespace GarsaTo
             this.Reduceval2 = param_Reduceval2;
             // Also stored as a fraction of 100: an input of 20 becomes 0.2f, and 120 becomes 1.2f.
             // A negative input stays negative after the division.
-            this.Attribute_bonus = ((float) param_Attribute_bonus) / 100f;
+            this.Attribute_bonus = param_Attribute_bonus / 100f;
             this.turn_delay_time = param_turn_delay_time;
             this.global_delay_time = param_global_delay_time;
             this.turn_limit = param_turn_limit;
@@ -86,10 +85,10 @@ namespace GarsaTo
             this.last_floor_jewel_stage_id = param_last_floor_jewel_stage_id;
             // The four bal_const values assigned here all follow the divide-by-100 rule, so an
             // input of 250 becomes 2.5f.
-            this.bal_const_powerup = ((float) param_bal_const_powerup) / 100f;
-            this.bal_const_fusion_1 = ((float) param_bal_const_fusion_1) / 100f;
-            this.bal_const_fusion_2 = ((float) param_bal_const_fusion_2) / 100f;
-            this.bal_const_breakout = ((float) param_bal_const_breakout) / 100f;
+            this.bal_const_powerup = param_bal_const_powerup / 100f;
+            this.bal_const_fusion_1 = param_bal_const_fusion_1 / 100f;
+            this.bal_const_fusion_2 = param_bal_const_fusion_2 / 100f;
+            this.bal_const_breakout = param_bal_const_breakout / 100f;
             // Unlike the four bal_const values above, the two init_accuracy values stay plain ints
             // and are stored unscaled.
             this.bal_const_init_accuracy_1 = param_bal_const_init_accuracy_1;
@@ -220,7 +219,7 @@ namespace GarsaTo
             this.max_bless_cnt = param_max_bless_cnt;
             // Scaled like the other bal_const floats, so 35 becomes 0.35f. bal_const_bless_speed
             // on the next line is an int and is stored exactly as given.
-            this.bal_const_bless = ((float) param_bal_const_bless) / 100f;
+            this.bal_const_bless = param_bal_const_bless / 100f;
             this.bal_const_bless_speed = param_bal_const_bless_speed;
             this.hero_initial_attack_point = param_hero_initial_attack_point;
             this.hero_attack_point_recharge = param_hero_attack_point_recharge;
