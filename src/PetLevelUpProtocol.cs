@@ -20,7 +20,7 @@ namespace GarsaTo
 		/// Adds a row to the list for that rarity and creates the list on first use. Duplicate
 		/// levels are kept and nothing is sorted.
 		/// </summary>
-		public void AddPetLevelUp( int param_pet_rarity, int param_param_powerup_level, int param_param_pet_quantity, int param_pet_total_quantity )
+		public void AddPetLevelUp( int param_pet_rarity, int param_powerup_level, int param_pet_quantity, int param_pet_total_quantity )
 		{
 			if( this.dic == null ) {
 				this.dic = new Dictionary<int , List<PetLevelUp>>();
@@ -30,7 +30,7 @@ namespace GarsaTo
 				this.dic.Add( param_pet_rarity , new List<PetLevelUp>() );
 
 			}
-			this.dic[param_pet_rarity].Add( new PetLevelUp(param_param_powerup_level, param_param_pet_quantity, param_pet_total_quantity));
+			this.dic[param_pet_rarity].Add( new PetLevelUp(param_powerup_level, param_pet_quantity, param_pet_total_quantity));
 		}
 	}
 }

@@ -23,13 +23,13 @@ namespace GarsaTo
 		//DateTimeをtimestampに変換
 		private long StringToTimeStamp( string timeStr )
 		{
-			DateTime testDateTime;
-			if (DateTime.TryParse(timeStr, out testDateTime))
+			DateTime parsedTime;
+			if (DateTime.TryParse(timeStr, out parsedTime))
 			{
 				// The DateTime kind is unspecified, so the parsed time counts from 1970-01-01 with
 				// no time-zone shift. Strings that cannot be parsed give -1.
 				DateTime unixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-				return Convert.ToInt64((testDateTime - unixEpoch).TotalSeconds);
+				return Convert.ToInt64((parsedTime - unixEpoch).TotalSeconds);
 			} else {
 				return -1;
 			}

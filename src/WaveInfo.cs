@@ -70,7 +70,7 @@ namespace GarsaTo
         /// <summary>
         /// Builds a wave from a flat row of up to nine slots, each given as rsc_id, lv, pos, size.
         /// </summary>
-        public WaveDetail(int param_wave_id, int param_stage_id, int param_wave_nax, int param_wave_num, 
+        public WaveDetail(int param_wave_id, int param_stage_id, int param_wave_max, int param_wave_num, 
             int param_unit_rsc_id1, int param_unit_lv1, int param_unit_pos1,  int param_unit_size1,
             int param_unit_rsc_id2, int param_unit_lv2, int param_unit_pos2,  int param_unit_size2,
             int param_unit_rsc_id3, int param_unit_lv3, int param_unit_pos3,  int param_unit_size3,
@@ -83,7 +83,7 @@ namespace GarsaTo
         {
             wave_id = param_wave_id;
             stage_id = param_stage_id;
-            wave_max = param_wave_nax;
+            wave_max = param_wave_max;
             wave_num = param_wave_num;
             tUnitList = new List<WaveUnit>();
 

@@ -489,11 +489,11 @@ namespace GarsaTo
 		/// <summary>
 		/// 毎に適切なコンストラクタ
 		/// </summary>
-		/// <param name="param_reward_Type">報酬アイテムタイプ</param>
+		/// <param name="param_reward_type">報酬アイテムタイプ</param>
 		/// <param name="param_reward_amount">報酬アイテム量</param>
 		/// <param name="param_reward_rsc_id">報酬アイテムのリソースID</param>
-		public ExploreRewardItem(int param_reward_Type, int param_reward_amount, int param_reward_rsc_id){
-			reward_type = param_reward_Type;
+		public ExploreRewardItem(int param_reward_type, int param_reward_amount, int param_reward_rsc_id){
+			reward_type = param_reward_type;
 			reward_amount = param_reward_amount;
 			reward_rsc_id = param_reward_rsc_id;
 			// reward_id has no ProtoMember, so it is not stored; it is 0 here and also 0 after
@@ -1254,14 +1254,14 @@ namespace GarsaTo
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
-		public SkillEffectSound(int param_skill_effect_rsc_id, string param_clip_rsc_type, string param_clip_rsc_name, float param_volume, float param_picth, float param_start_time){
-			// param_clip_rsc_type is stored as effect_type and param_picth as pitch. The names
-			// differ, but the arguments follow the order of field numbers 1 to 6.
+		public SkillEffectSound(int param_skill_effect_rsc_id, string param_clip_rsc_type, string param_clip_rsc_name, float param_volume, float param_pitch, float param_start_time){
+			// param_clip_rsc_type is stored as effect_type. The arguments follow the order of
+			// field numbers 1 to 6.
 			this.skill_effect_rsc_id = param_skill_effect_rsc_id;
 			this.effect_type = param_clip_rsc_type;
 			this.clip_rsc_name = param_clip_rsc_name;
 			this.volume = param_volume;
-			this.pitch = param_picth;
+			this.pitch = param_pitch;
 			this.start_time = param_start_time;
 		}
 
