@@ -46,8 +46,7 @@ namespace GarsaTo
 				this.collection_unit_list = new List<CollectionUnitInfo>();
 
 			}
-			CollectionUnitInfo tNewInfo = new CollectionUnitInfo( param_unit_rsc_id , param_quality , param_bless );
-			this.collection_unit_list.Add( tNewInfo );
+			this.collection_unit_list.Add( new CollectionUnitInfo( param_unit_rsc_id , param_quality , param_bless ) );
 		}
 
 		/// <summary>
@@ -60,8 +59,7 @@ namespace GarsaTo
 				this.reward_info_list = new List<RewardInfo>();
 
 			}
-			RewardInfo tNewInfo = new RewardInfo( param_goods_type , param_amount , param_rsc_id );
-			this.reward_info_list.Add( tNewInfo );
+			this.reward_info_list.Add( new RewardInfo( param_goods_type , param_amount , param_rsc_id ) );
 		}
 	}
 

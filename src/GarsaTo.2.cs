@@ -169,16 +169,14 @@ namespace GarsaTo
 			// two patterns, and the list order is always slot 1 before slot 2.
 			if (param_pattern1 != 0)								// 0x0000は無効値として扱う
 			{
-				ActiveSkillPatternInfo a = new ActiveSkillPatternInfo(param_target1, param_pattern1, param_value1);
-				activeSkillPatternInfo.Add(a);
+				activeSkillPatternInfo.Add(new ActiveSkillPatternInfo(param_target1, param_pattern1, param_value1));
 			}
 
 			// When slot 1 is empty but slot 2 is not, the second pattern lands at index 0 and
 			// becomes the main pattern.
 			if (param_pattern2 != 0)								// 0x0000は無効値として扱う
 			{
-				ActiveSkillPatternInfo a = new ActiveSkillPatternInfo(param_target2, param_pattern2, param_value2);
-				activeSkillPatternInfo.Add(a);
+				activeSkillPatternInfo.Add(new ActiveSkillPatternInfo(param_target2, param_pattern2, param_value2));
 			}
 			buff1_rsc_id = param_buff1_rsc_id;
 			buff1_prob = param_buff1_prob;

@@ -466,15 +466,9 @@ namespace GarsaTo
 		{ 
 			get 
 			{
-				double ret = 0;
-				try{
-					// Double.Parse throws on null or non-numeric text. The exception is passed on
-					// to the caller, so a bad string surfaces on every read of Data, not at load.
-					ret = (Double.Parse(data)-35.0)/77;
-				}catch( Exception e ){
-					throw e;					
-				}
-				return ret; 
+				// Double.Parse throws on null or non-numeric text. The exception is passed on to
+				// the caller, so a bad string surfaces on every read of Data, not at load.
+				return (Double.Parse(data)-35.0)/77;
 			} 
 			set
 			{
@@ -636,10 +630,10 @@ namespace GarsaTo
 			awakeningJewelCondition = new List<AwakeningJewelCondition>();
 			// A shape of 0 means no condition. Only nonzero shapes are added, in order 1 to 4, so
 			// the list holds 0 to 4 entries and its index need not match the shape column number.
-			if(param_condition_shape1 != 0){AwakeningJewelCondition ajc = new AwakeningJewelCondition(param_condition_shape1);awakeningJewelCondition.Add(ajc);}
-			if(param_condition_shape2 != 0){AwakeningJewelCondition ajc = new AwakeningJewelCondition(param_condition_shape2);awakeningJewelCondition.Add(ajc);}
-			if(param_condition_shape3 != 0){AwakeningJewelCondition ajc = new AwakeningJewelCondition(param_condition_shape3);awakeningJewelCondition.Add(ajc);}
-			if(param_condition_shape4 != 0){AwakeningJewelCondition ajc = new AwakeningJewelCondition(param_condition_shape4);awakeningJewelCondition.Add(ajc);}
+			if(param_condition_shape1 != 0){awakeningJewelCondition.Add(new AwakeningJewelCondition(param_condition_shape1));}
+			if(param_condition_shape2 != 0){awakeningJewelCondition.Add(new AwakeningJewelCondition(param_condition_shape2));}
+			if(param_condition_shape3 != 0){awakeningJewelCondition.Add(new AwakeningJewelCondition(param_condition_shape3));}
+			if(param_condition_shape4 != 0){awakeningJewelCondition.Add(new AwakeningJewelCondition(param_condition_shape4));}
 			check_timing = param_check_timing;
 			check_value = param_check_value;
 			// Written through Data so the masked value and checksum are set together.

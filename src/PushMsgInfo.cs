@@ -70,8 +70,7 @@ namespace GarsaTo
         {
             if (!tDic.ContainsKey(param_lancode))
             {
-                PushMsg item = new PushMsg(param_title, param_msg);
-                tDic.Add(param_lancode, item);
+                tDic.Add(param_lancode, new PushMsg(param_title, param_msg));
             }
         }
 

@@ -391,7 +391,6 @@ namespace GarsaTo {
             // Starts empty and is filled afterwards; deserialized instances get their list from
             // the payload instead.
             this.itemList = new List<ShopItem>();   // #_shop_item_tb 에서 데이터를 가져와 복제한다
-            this.itemList.Clear();
             this.field_name = string.Empty;
             this.field_detail = string.Empty;
             this.log_product_name = param_log_product_name;

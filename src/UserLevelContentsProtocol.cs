@@ -30,8 +30,7 @@ namespace GarsaTo
 				tDic.Add( param_lv, level_datas);
 			}
 			level_datas = tDic[param_lv];
-			LevelContents contents_data = new LevelContents(param_contents_id, param_img_id);
-			level_datas.contents.Add( contents_data );
+			level_datas.contents.Add( new LevelContents(param_contents_id, param_img_id) );
 		}
 
 		/// <summary>

@@ -65,8 +65,7 @@ namespace GarsaTo
 		/// </summary>
 		public void Add( int _village_id, string _start, string _end , int _priority)
 		{
-			VillageTimeData _data = new VillageTimeData( _village_id , _start , _end , _priority );
-			this.tList.Add( _data );
+			this.tList.Add( new VillageTimeData( _village_id , _start , _end , _priority ) );
 		}
 	}
 }

@@ -95,8 +95,7 @@ namespace GarsaTo
                 param_unit_pos1 != 0 &&
                 param_unit_size1 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos1, param_unit_rsc_id1, param_unit_lv1, param_unit_size1);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos1, param_unit_rsc_id1, param_unit_lv1, param_unit_size1));
             }
 
             // Slots are added in slot order 1 to 9, not sorted by pos, and this repeats for every
@@ -106,8 +105,7 @@ namespace GarsaTo
                 param_unit_pos2 != 0 &&
                 param_unit_size2 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos2, param_unit_rsc_id2, param_unit_lv2, param_unit_size2);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos2, param_unit_rsc_id2, param_unit_lv2, param_unit_size2));
             }
 
             if (param_unit_rsc_id3 != 0 &&
@@ -115,8 +113,7 @@ namespace GarsaTo
                 param_unit_pos3 != 0 &&
                 param_unit_size3 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos3, param_unit_rsc_id3, param_unit_lv3, param_unit_size3);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos3, param_unit_rsc_id3, param_unit_lv3, param_unit_size3));
             }
 
             if (param_unit_rsc_id4 != 0 &&
@@ -124,8 +121,7 @@ namespace GarsaTo
                 param_unit_pos4 != 0 &&
                 param_unit_size4 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos4, param_unit_rsc_id4, param_unit_lv4, param_unit_size4);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos4, param_unit_rsc_id4, param_unit_lv4, param_unit_size4));
             }
 
             if (param_unit_rsc_id5 != 0 &&
@@ -133,8 +129,7 @@ namespace GarsaTo
                 param_unit_pos5 != 0 &&
                 param_unit_size5 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos5, param_unit_rsc_id5, param_unit_lv5, param_unit_size5);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos5, param_unit_rsc_id5, param_unit_lv5, param_unit_size5));
             }
 
             if (param_unit_rsc_id6 != 0 &&
@@ -142,16 +137,14 @@ namespace GarsaTo
                 param_unit_pos6 != 0 &&
                 param_unit_size6 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos6, param_unit_rsc_id6, param_unit_lv6, param_unit_size6);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos6, param_unit_rsc_id6, param_unit_lv6, param_unit_size6));
             }
             if (param_unit_rsc_id7 != 0 &&
                 param_unit_lv7 != 0 &&
                 param_unit_pos7 != 0 &&
                 param_unit_size7 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos7, param_unit_rsc_id7, param_unit_lv7, param_unit_size7);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos7, param_unit_rsc_id7, param_unit_lv7, param_unit_size7));
             }
 
             if (param_unit_rsc_id8 != 0 &&
@@ -159,8 +152,7 @@ namespace GarsaTo
                 param_unit_pos8 != 0 &&
                 param_unit_size8 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos8, param_unit_rsc_id8, param_unit_lv8, param_unit_size8);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos8, param_unit_rsc_id8, param_unit_lv8, param_unit_size8));
             }
 
             if (param_unit_rsc_id9 != 0 &&
@@ -168,8 +160,7 @@ namespace GarsaTo
                 param_unit_pos9 != 0 &&
                 param_unit_size9 != 0)
             {
-                WaveUnit tWaveUnit = new WaveUnit(param_unit_pos9, param_unit_rsc_id9, param_unit_lv9, param_unit_size9);
-                tUnitList.Add(tWaveUnit);
+                tUnitList.Add(new WaveUnit(param_unit_pos9, param_unit_rsc_id9, param_unit_lv9, param_unit_size9));
             }
         }
     }
