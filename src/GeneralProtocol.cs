@@ -164,7 +164,6 @@ namespace GarsaTo
             this.guild_refresh_time_request = param_guild_refresh_time_request;
             this.guild_recommend = param_guild_recommend;
             this.limit_auto_start = param_limit_auto_start;
-            // The parameter name ends in a capital "Start", while the field is all lower case.
             this.add_count_auto_start = param_add_count_auto_start;
             this.user_max_lv = param_user_max_lv;
             this.basic_mark_start_index = param_basic_mark_start_index;
